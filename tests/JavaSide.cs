@@ -10,9 +10,9 @@ namespace Tests
 	// The SDK's Java side, played on the stand-in host.
 	static class JavaSide
 	{
-		// A Java object of the bound class T, made on the Java side and handed to C#.
-		public static T New<T> () where T : Java.Lang.Object =>
-			Java.Lang.Object.GetObject<T> (JNIEnv.AllocObject (typeof (T).GetCustomAttribute<RegisterAttribute> ().Name), JniHandleOwnership.TransferLocalRef);
+		// A Java object of the Java type that T binds, made on the Java side (its methods running body) and handed to C#.
+		public static T New<T> (Func<string, string, JValue [], JValue> body = null) where T : class, IJavaObject =>
+			Java.Lang.Object.GetObject<T> (JNIEnv.AllocObject (typeof (T).GetCustomAttribute<RegisterAttribute> ().Name, body), JniHandleOwnership.TransferLocalRef);
 
 		// Java calls a method of an object by its name and descriptor.
 		public static JValue Call (IntPtr target, string name, string signature, params JValue [] args)
@@ -26,8 +26,7 @@ namespace Tests
 
 		// The SDK's own Java listener, reached from C# through T, which calls each callback it gets on the app's listener.
 		public static T Relay<T> (IJavaObject app) where T : class, IJavaObject =>
-			Java.Lang.Object.GetObject<T> (JNIEnv.AllocObject (typeof (T).GetCustomAttribute<RegisterAttribute> ().Name,
-				(name, signature, args) => Call (app.Handle, name, signature, args)), JniHandleOwnership.TransferLocalRef);
+			New<T> ((name, signature, args) => Call (app.Handle, name, signature, args));
 	}
 
 	// An SDK object on the Java side, of the Java interface that T binds: it writes each call it gets to Calls, its name
@@ -40,9 +39,7 @@ namespace Tests
 
 		public JavaSdk (JValue answer = default) => this.answer = answer;
 
-		public T As<T> () where T : class, IJavaObject =>
-			Java.Lang.Object.GetObject<T> (JNIEnv.AllocObject (typeof (T).GetCustomAttribute<RegisterAttribute> ().Name,
-				(name, signature, args) => Body (typeof (T), name, signature, args)), JniHandleOwnership.TransferLocalRef);
+		public T As<T> () where T : class, IJavaObject => JavaSide.New<T> ((name, signature, args) => Body (typeof (T), name, signature, args));
 
 		JValue Body (Type type, string name, string signature, JValue [] args)
 		{
