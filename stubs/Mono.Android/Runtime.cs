@@ -162,12 +162,13 @@ namespace Android.Runtime
 			var connector = register.Connector.Split (':', 2);
 			var handler = Type.GetType (connector [1], true).GetMethod (connector [0], BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic);
 			var callback = (Delegate) handler.Invoke (null, null);
-			var args = callback.GetType ().GetMethod ("Invoke").GetParameters ().Select ((p, k) => k < 2 ? (k == 0 ? IntPtr.Zero : peer.Handle) : Type.GetTypeCode (p.ParameterType) switch {
-				TypeCode.Boolean => parms [k - 2].z,
-				TypeCode.Int32 => parms [k - 2].i,
-				TypeCode.Int64 => parms [k - 2].j,
-				_ => (object) parms [k - 2].l,
-			}).ToArray ();
+			var values = callback.GetType ().GetMethod ("Invoke").GetParameters ().Skip (2).Select ((p, k) => Type.GetTypeCode (p.ParameterType) switch {
+				TypeCode.Boolean => parms [k].z,
+				TypeCode.Int32 => parms [k].i,
+				TypeCode.Int64 => parms [k].j,
+				_ => (object) parms [k].l,
+			});
+			var args = new object [] { IntPtr.Zero, peer.Handle }.Concat (values).ToArray ();
 			try {
 				return callback.DynamicInvoke (args) switch {
 					bool z => new JValue (z),
