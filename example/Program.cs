@@ -26,6 +26,6 @@ class AppListener : Java.Lang.Object, IRewardedVideoListener
 	public void OnRewardedVideoAdEnded () => Console.WriteLine ("App: video ended");
 	public void OnRewardedVideoAdClosed () => Console.WriteLine ("App: video closed");
 	public void OnRewardedVideoAdOpened () => Console.WriteLine ("App: video opened");
-	public void OnRewardedVideoAdRewarded (Placement p0) => Console.WriteLine ($"App: rewarded for placement {p0.Handle}");
+	public void OnRewardedVideoAdRewarded (Placement placement) => Console.WriteLine ($"App: rewarded for placement {placement.Handle}");
 	public void OnRewardedVideoAdClicked (Placement placement) => Console.WriteLine ($"App: clicked placement {placement.Handle}");
 }

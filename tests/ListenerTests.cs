@@ -16,7 +16,7 @@ namespace Tests
 			public void OnRewardedVideoAdEnded () => Got ("ended");
 			public void OnRewardedVideoAdClosed () => Got ("closed");
 			public void OnRewardedVideoAdOpened () => Got ("opened");
-			public void OnRewardedVideoAdRewarded (Placement p0) => Got ("rewarded", p0);
+			public void OnRewardedVideoAdRewarded (Placement placement) => Got ("rewarded", placement);
 			public void OnRewardedVideoAdClicked (Placement placement) => Got ("clicked", placement);
 		}
 

@@ -56,7 +56,7 @@ namespace Com.Lorvodor.Mediationsdk.Sdk
         ///        <para>Java docs for <c>com.lorvodor.mediationsdk.sdk.RewardedVideoListener.onRewardedVideoAdRewarded(Placement)</c>.</para>
         /// </remarks>
         [Register("onRewardedVideoAdRewarded", "(Lcom/lorvodor/mediationsdk/model/Placement;)V", "GetOnRewardedVideoAdRewarded_Lcom_lorvodor_mediationsdk_model_Placement_Handler:Com.Lorvodor.Mediationsdk.Sdk.IRewardedVideoListenerInvoker, LorvoDor-Android_v7.0.3.1")]
-        void OnRewardedVideoAdRewarded(Com.Lorvodor.Mediationsdk.Model.Placement p0);
+        void OnRewardedVideoAdRewarded(Com.Lorvodor.Mediationsdk.Model.Placement placement);
 
         /// <summary>Called when a user clicked an ad</summary>
         /// <param name="placement">The placement that the user clicked on.</param>

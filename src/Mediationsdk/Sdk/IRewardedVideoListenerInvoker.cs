@@ -27,8 +27,8 @@ namespace Com.Lorvodor.Mediationsdk.Sdk
 		static Delegate GetOnRewardedVideoAdOpenedHandler () => new Action<IntPtr, IntPtr> ((jnienv, native__this) => This<IRewardedVideoListener> (jnienv, native__this).OnRewardedVideoAdOpened ());
 		public void OnRewardedVideoAdOpened () => JNIEnv.CallVoidMethod (Handle, Id ("onRewardedVideoAdOpened", "()V"));
 
-		static Delegate GetOnRewardedVideoAdRewarded_Lcom_lorvodor_mediationsdk_model_Placement_Handler () => new Action<IntPtr, IntPtr, IntPtr> ((jnienv, native__this, p0) => This<IRewardedVideoListener> (jnienv, native__this).OnRewardedVideoAdRewarded (Wrap<Placement> (p0)));
-		public void OnRewardedVideoAdRewarded (Placement p0) => JNIEnv.CallVoidMethod (Handle, Id ("onRewardedVideoAdRewarded", "(Lcom/lorvodor/mediationsdk/model/Placement;)V"), new JValue (p0));
+		static Delegate GetOnRewardedVideoAdRewarded_Lcom_lorvodor_mediationsdk_model_Placement_Handler () => new Action<IntPtr, IntPtr, IntPtr> ((jnienv, native__this, placement) => This<IRewardedVideoListener> (jnienv, native__this).OnRewardedVideoAdRewarded (Wrap<Placement> (placement)));
+		public void OnRewardedVideoAdRewarded (Placement placement) => JNIEnv.CallVoidMethod (Handle, Id ("onRewardedVideoAdRewarded", "(Lcom/lorvodor/mediationsdk/model/Placement;)V"), new JValue (placement));
 
 		static Delegate GetOnRewardedVideoAdClicked_Lcom_lorvodor_mediationsdk_model_Placement_Handler () => new Action<IntPtr, IntPtr, IntPtr> ((jnienv, native__this, placement) => This<IRewardedVideoListener> (jnienv, native__this).OnRewardedVideoAdClicked (Wrap<Placement> (placement)));
 		public void OnRewardedVideoAdClicked (Placement placement) => JNIEnv.CallVoidMethod (Handle, Id ("onRewardedVideoAdClicked", "(Lcom/lorvodor/mediationsdk/model/Placement;)V"), new JValue (placement));
